@@ -7,8 +7,7 @@
 set -e
 cd "$(dirname "$0")/.."
 gcc -shared -fPIC -o stubs/ptymodem.so stubs/ptymodem.c -ldl
-dotnet build -nologo -v q src/AS5X6X.csproj
-dotnet build -nologo -v q stubs/SerialEvents/SerialEvents.csproj
+dotnet build -nologo -v q
 python3 stubs/module.py /dev/ttyUSB0 "${1:-AS62-T20}" "${2:-3300}" &
 trap 'kill $!' EXIT
 start=(mono stubs/SerialEvents/bin/Debug/net48/SerialEvents.exe src/bin/Debug/net48/AS5X6X.exe)
