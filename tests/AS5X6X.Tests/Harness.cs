@@ -105,6 +105,12 @@ namespace AS5X6X.Tests
             return new Line("tests/AS5X6X.Tests/peer.py", arguments);
         }
 
+        /// <summary>A peer that passes Read as an AS60-T20 storing 1234181744, then answers command with reply.</summary>
+        public static Line PeerAfterRead(string command, string reply)
+        {
+            return Peer("C3", Hex("AS60-T20V1.00\r\n"), "C1", "C01234181744", command, reply);
+        }
+
         public static string Hex(string ascii)
         {
             return string.Concat(Encoding.ASCII.GetBytes(ascii).Select(b => b.ToString("X2")));

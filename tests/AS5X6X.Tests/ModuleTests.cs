@@ -24,7 +24,7 @@ namespace AS5X6X.Tests
         [InlineData("4F4B0D", "错误:返回参数错误！请检查串口设置或确认模块是否正常!")]
         public void A_restart_reply_not_OK_or_not_4_bytes_is_an_error(string reply, string status)
         {
-            using (Line peer = Line.Peer("C3", Line.Hex("AS60-T20V1.00\r\n"), "C1", "C01234181744", "C4", reply))
+            using (Line peer = Line.PeerAfterRead("C4", reply))
             using (Window window = new Window())
             {
                 window.Open(peer.Port);
@@ -55,7 +55,7 @@ namespace AS5X6X.Tests
         [InlineData("C510")]
         public void A_wrong_voltage_reply_shows_0(string reply)
         {
-            using (Line peer = Line.Peer("C3", Line.Hex("AS60-T20V1.00\r\n"), "C1", "C01234181744", "C5", reply))
+            using (Line peer = Line.PeerAfterRead("C5", reply))
             using (Window window = new Window())
             {
                 window.Open(peer.Port);

@@ -35,7 +35,7 @@ namespace AS5X6X.Tests
         [Fact]
         public void A_write_reply_that_is_not_OK_is_an_error()
         {
-            using (Line peer = Line.Peer("C3", Line.Hex("AS60-T20V1.00\r\n"), "C1", "C01234181744", "C0", Line.Hex("NO\r\n")))
+            using (Line peer = Line.PeerAfterRead("C0", Line.Hex("NO\r\n")))
             using (Window window = new Window())
             {
                 window.Open(peer.Port);
