@@ -45,10 +45,11 @@ namespace AS5X6X.Tests
         }
 
         /// <summary>Raises an event of a control or component as Windows Forms does, e.g. OnClick.</summary>
-        public static void Raise(object sender, string method)
+        public static void Raise(object sender, string method, EventArgs args = null)
         {
-            sender.GetType().GetMethod(method, BindingFlags.Instance | BindingFlags.NonPublic, null, new[] { typeof(EventArgs) }, null)
-                .Invoke(sender, new object[] { EventArgs.Empty });
+            args = args ?? EventArgs.Empty;
+            sender.GetType().GetMethod(method, BindingFlags.Instance | BindingFlags.NonPublic, null, new[] { args.GetType() }, null)
+                .Invoke(sender, new object[] { args });
         }
 
         /// <summary>Clicks the port box (which refreshes it), picks the port and opens it.</summary>
