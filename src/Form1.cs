@@ -895,10 +895,11 @@ namespace AS6X_V2._0
         }
         /// <summary>
         /// Changing the selection while the port is open reopens the port on the newly chosen name.
+        /// Selecting the open port's own name again, as the list refresh does, leaves it open.
         /// </summary>
         private void PortName_SelectedIndexChanged(object sender, EventArgs e)
         {
-            if (serialPort1.IsOpen == true)
+            if (serialPort1.IsOpen == true && serialPort1.PortName != PortName.Text)
             {
                 Close_serialPort();
                 Open_serialPort();
@@ -1280,7 +1281,7 @@ namespace AS6X_V2._0
                 AS6XSetPara_return = ReceivedData;
                 // The module confirms a write with a frame that starts with 0x4F 0x4B, the ASCII
                 // letters "OK".
-                if (AS6XSetPara_return[0] == 0x4F && AS6XSetPara_return[1] == 0x4B)
+                if (ReceivedDataLen >= 2 && AS6XSetPara_return[0] == 0x4F && AS6XSetPara_return[1] == 0x4B)
                 {
                     Status.Text = "成功写入" + Modelstring + "配置参数!\n\r配置参数：" + AS6XSetPara[0].ToString("X2") + " " + AS6XSetPara[1].ToString("X2") + " " + AS6XSetPara[2].ToString("X2") + " " + AS6XSetPara[3].ToString("X2") + " " + AS6XSetPara[4].ToString("X2") + " " + AS6XSetPara[5].ToString("X2") + ".";
                     ReceivedData_flag = false;
@@ -1428,7 +1429,7 @@ namespace AS6X_V2._0
             if (ReceivedData_flag == true)
             {
                 AS6XGetPara_return = ReceivedData;
-                if (AS6XGetPara_return[0] == 0x41 && AS6XGetPara_return[1] == 0x53)
+                if (ReceivedDataLen >= 2 && AS6XGetPara_return[0] == 0x41 && AS6XGetPara_return[1] == 0x53)
                 {
                     Verionstring = "";
                     Modelstring = "";

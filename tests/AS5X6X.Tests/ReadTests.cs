@@ -85,13 +85,15 @@ namespace AS5X6X.Tests
             }
         }
 
-        [Fact]
-        public void A_version_reply_not_starting_AS_fails_the_read()
+        [Theory]
+        [InlineData("XS62-T20V1.00\r\n")]
+        [InlineData("A")]
+        public void A_version_reply_not_starting_AS_fails_the_read(string reply)
         {
-            using (Line module = Line.Module("XS62-T20", 3300))
+            using (Line peer = Line.Peer("C3", Line.Hex(reply)))
             using (Window window = new Window())
             {
-                window.Open(module.Port);
+                window.Open(peer.Port);
                 window.Click("Read");
 
                 Assert.Equal("错误：读取模块失败!", window.Status);

@@ -32,10 +32,12 @@ namespace AS5X6X.Tests
             }
         }
 
-        [Fact]
-        public void A_write_reply_that_is_not_OK_is_an_error()
+        [Theory]
+        [InlineData("NO\r\n")]
+        [InlineData("O")]
+        public void A_write_reply_that_is_not_OK_is_an_error(string reply)
         {
-            using (Line peer = Line.PeerAfterRead("C0", Line.Hex("NO\r\n")))
+            using (Line peer = Line.PeerAfterRead("C0", Line.Hex(reply)))
             using (Window window = new Window())
             {
                 window.Open(peer.Port);
