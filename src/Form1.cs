@@ -12,7 +12,7 @@ namespace AS6X_V2._0
     {
         private byte[] ReceivedData;
         private int ReceivedDataLen;
-        private String Verionstring = null;
+        private String Versionstring = null;
         private String Modelstring = null;
 
         private bool ReceivedData_flag = false;
@@ -949,98 +949,98 @@ namespace AS6X_V2._0
             {
                 AS50T20_Load();
                 AS6X_Read();
-                Product_Label.Text = "模块型号：" + Modelstring + "\n\r固件版本：" + Verionstring + "\n\r\n\r  产品特点： \n\r  采用Silicon最新的SI4463主芯片\n\r  超强穿透能力， 超低待机，定向传输\n\r  采用业界领先超级FEC，真64bit纠错\n\r  工作频段：148-173.5MHz免申请频段\n\r  信道数：256，频率=148+(信道*0.1)MHz\n\r  发射功率：100mW，分4级可调\n\r  休眠时间：0-2000ms，分8级可调\n\r  串口波特率：1.2Kbps -115.2Kbps\n\r  无线空速：1Kbps -40Kbps，分8级可调\n\r  接收灵敏度：-121dBm\n\r  传输距离：2000米（视距）";
+                Product_Label.Text = "模块型号：" + Modelstring + "\n\r固件版本：" + Versionstring + "\n\r\n\r  产品特点： \n\r  采用Silicon最新的SI4463主芯片\n\r  超强穿透能力， 超低待机，定向传输\n\r  采用业界领先超级FEC，真64bit纠错\n\r  工作频段：148-173.5MHz免申请频段\n\r  信道数：256，频率=148+(信道*0.1)MHz\n\r  发射功率：100mW，分4级可调\n\r  休眠时间：0-2000ms，分8级可调\n\r  串口波特率：1.2Kbps -115.2Kbps\n\r  无线空速：1Kbps -40Kbps，分8级可调\n\r  接收灵敏度：-121dBm\n\r  传输距离：2000米（视距）";
 
             }
             else if (Modelstring == "AS50-T27")
             {
                 AS50T27_Load();
                 AS6X_Read();
-                Product_Label.Text = "模块型号：" + Modelstring + "\n\r固件版本：" + Verionstring + "\n\r\n\r  产品特点： \n\r  采用Silicon最新的SI4463主芯片\n\r  超强穿透能力， 超低待机，定向传输\n\r  采用业界领先超级FEC，真64bit纠错\n\r  工作频段：148-173.5MHz免申请频段\n\r  信道数：256，频率=148+(信道*0.1)MHz\n\r  发射功率：500mW，分4级可调\n\r  休眠时间：0-2000ms，分8级可调\n\r  串口波特率：1.2Kbps -115.2Kbps\n\r  无线空速：1Kbps -40Kbps，分8级可调\n\r  接收灵敏度：-121dBm\n\r  传输距离：5000米（视距）";
+                Product_Label.Text = "模块型号：" + Modelstring + "\n\r固件版本：" + Versionstring + "\n\r\n\r  产品特点： \n\r  采用Silicon最新的SI4463主芯片\n\r  超强穿透能力， 超低待机，定向传输\n\r  采用业界领先超级FEC，真64bit纠错\n\r  工作频段：148-173.5MHz免申请频段\n\r  信道数：256，频率=148+(信道*0.1)MHz\n\r  发射功率：500mW，分4级可调\n\r  休眠时间：0-2000ms，分8级可调\n\r  串口波特率：1.2Kbps -115.2Kbps\n\r  无线空速：1Kbps -40Kbps，分8级可调\n\r  接收灵敏度：-121dBm\n\r  传输距离：5000米（视距）";
 
             }
             else if (Modelstring == "AS60-T20")
             {
                 AS60T20_Load();
                 AS6X_Read();
-                Product_Label.Text = "模块型号：" + Modelstring + "\n\r固件版本：" + Verionstring + "\n\r\n\r  产品特点： \n\r  采用Silicon最新的SI4463主芯片\n\r  高速数传， 超低待机，高可靠性\n\r  采用业界领先超级FEC，真64bit纠错\n\r  工作频段：425-450.5MHz免申请频段\n\r  信道数：256，频率=425+(信道*0.1)MHz\n\r  发射功率：100mW，分4级可调\n\r  休眠时间：0-2000ms，分8级可调\n\r  串口波特率：1.2Kbps -115.2Kbps\n\r  无线空速：1Kbps -40Kbps，分8级可调\n\r  接收灵敏度：-121dBm\n\r  传输距离：2000米（视距）";
+                Product_Label.Text = "模块型号：" + Modelstring + "\n\r固件版本：" + Versionstring + "\n\r\n\r  产品特点： \n\r  采用Silicon最新的SI4463主芯片\n\r  高速数传， 超低待机，高可靠性\n\r  采用业界领先超级FEC，真64bit纠错\n\r  工作频段：425-450.5MHz免申请频段\n\r  信道数：256，频率=425+(信道*0.1)MHz\n\r  发射功率：100mW，分4级可调\n\r  休眠时间：0-2000ms，分8级可调\n\r  串口波特率：1.2Kbps -115.2Kbps\n\r  无线空速：1Kbps -40Kbps，分8级可调\n\r  接收灵敏度：-121dBm\n\r  传输距离：2000米（视距）";
 
             }
             else if (Modelstring == "AS60-T27")
             {
                 AS60T27_Load();
                 AS6X_Read();
-                Product_Label.Text = "模块型号：" + Modelstring + "\n\r固件版本：" + Verionstring + "\n\r\n\r  产品特点： \n\r  采用Silicon最新的SI4463主芯片\n\r  高速远距离数传， 超低待机，高可靠性\n\r  采用业界领先超级FEC，真64bit纠错\n\r  工作频段：425-450.5MHz免申请频段\n\r  信道数：256，频率=425+(信道*0.1)MHz\n\r  发射功率：500mW，分4级可调\n\r  休眠时间：0-2000ms，分8级可调\n\r  串口波特率：1.2Kbps -115.2Kbps\n\r  无线空速：1Kbps -40Kbps，分8级可调\n\r  接收灵敏度：-121dBm\n\r  传输距离：4000米（视距）";
+                Product_Label.Text = "模块型号：" + Modelstring + "\n\r固件版本：" + Versionstring + "\n\r\n\r  产品特点： \n\r  采用Silicon最新的SI4463主芯片\n\r  高速远距离数传， 超低待机，高可靠性\n\r  采用业界领先超级FEC，真64bit纠错\n\r  工作频段：425-450.5MHz免申请频段\n\r  信道数：256，频率=425+(信道*0.1)MHz\n\r  发射功率：500mW，分4级可调\n\r  休眠时间：0-2000ms，分8级可调\n\r  串口波特率：1.2Kbps -115.2Kbps\n\r  无线空速：1Kbps -40Kbps，分8级可调\n\r  接收灵敏度：-121dBm\n\r  传输距离：4000米（视距）";
 
             }
             else if (Modelstring == "AS61-T17")
             {
                 AS61T17_Load();
                 AS6X_Read();
-                Product_Label.Text = "模块型号：" + Modelstring + "\n\r固件版本：" + Verionstring + "\n\r\n\r  产品特点： \n\r  采用AXSEM最新的AX5043主芯片\n\r  窄带通信， 超低待机，定向传输\n\r  采用业界领先超级FEC，真64bit纠错\n\r  工作频段：425-450.5MHz免申请频段\n\r  信道数：256，频率=425+(信道*0.1)MHz\n\r  发射功率：50mW，分4级可调\n\r  休眠时间：0-2000ms，分8级可调\n\r  串口波特率：1.2Kbps -115.2Kbps\n\r  无线空速：1.2Kbps -70Kbps，分8级可调\n\r  接收灵敏度：-124dBm\n\r  传输距离：2100米（视距）";
+                Product_Label.Text = "模块型号：" + Modelstring + "\n\r固件版本：" + Versionstring + "\n\r\n\r  产品特点： \n\r  采用AXSEM最新的AX5043主芯片\n\r  窄带通信， 超低待机，定向传输\n\r  采用业界领先超级FEC，真64bit纠错\n\r  工作频段：425-450.5MHz免申请频段\n\r  信道数：256，频率=425+(信道*0.1)MHz\n\r  发射功率：50mW，分4级可调\n\r  休眠时间：0-2000ms，分8级可调\n\r  串口波特率：1.2Kbps -115.2Kbps\n\r  无线空速：1.2Kbps -70Kbps，分8级可调\n\r  接收灵敏度：-124dBm\n\r  传输距离：2100米（视距）";
 
             }
             else if (Modelstring == "AS61-T27")
             {
                 AS61T27_Load();
                 AS6X_Read();
-                Product_Label.Text = "模块型号：" + Modelstring + "\n\r固件版本：" + Verionstring + "\n\r\n\r  产品特点： \n\r  采用AXSEM最新的AX5043主芯片\n\r  窄带通信， 超低待机，定向传输\n\r  采用业界领先超级FEC，真64bit纠错\n\r  工作频段：425-450.5MHz免申请频段\n\r  信道数：256，频率=425+(信道*0.1)MHz\n\r  发射功率：500mW，分4级可调\n\r  休眠时间：0-2000ms，分8级可调\n\r  串口波特率：1.2Kbps -115.2Kbps\n\r  无线空速：1.2Kbps -70Kbps，分8级可调\n\r  接收灵敏度：-124dBm\n\r  传输距离：4000米（视距）";
+                Product_Label.Text = "模块型号：" + Modelstring + "\n\r固件版本：" + Versionstring + "\n\r\n\r  产品特点： \n\r  采用AXSEM最新的AX5043主芯片\n\r  窄带通信， 超低待机，定向传输\n\r  采用业界领先超级FEC，真64bit纠错\n\r  工作频段：425-450.5MHz免申请频段\n\r  信道数：256，频率=425+(信道*0.1)MHz\n\r  发射功率：500mW，分4级可调\n\r  休眠时间：0-2000ms，分8级可调\n\r  串口波特率：1.2Kbps -115.2Kbps\n\r  无线空速：1.2Kbps -70Kbps，分8级可调\n\r  接收灵敏度：-124dBm\n\r  传输距离：4000米（视距）";
 
             }
             else if (Modelstring == "AS61-T30")
             {
                 AS61T30_Load();
                 AS6X_Read();
-                Product_Label.Text = "模块型号：" + Modelstring + "\n\r固件版本：" + Verionstring + "\n\r\n\r  产品特点： \n\r  采用AXSEM最新的AX5043主芯片\n\r  窄带通信， 超低待机，定向传输\n\r  采用业界领先超级FEC，真64bit纠错\n\r  工作频段：425-450.5MHz免申请频段\n\r  信道数：256，频率=425+(信道*0.1)MHz\n\r  发射功率：1W，分4级可调\n\r  休眠时间：0-2000ms，分8级可调\n\r  串口波特率：1.2Kbps -115.2Kbps\n\r  无线空速：1.2Kbps -70Kbps，分8级可调\n\r  接收灵敏度：-124dBm\n\r  传输距离：6000米（视距）";
+                Product_Label.Text = "模块型号：" + Modelstring + "\n\r固件版本：" + Versionstring + "\n\r\n\r  产品特点： \n\r  采用AXSEM最新的AX5043主芯片\n\r  窄带通信， 超低待机，定向传输\n\r  采用业界领先超级FEC，真64bit纠错\n\r  工作频段：425-450.5MHz免申请频段\n\r  信道数：256，频率=425+(信道*0.1)MHz\n\r  发射功率：1W，分4级可调\n\r  休眠时间：0-2000ms，分8级可调\n\r  串口波特率：1.2Kbps -115.2Kbps\n\r  无线空速：1.2Kbps -70Kbps，分8级可调\n\r  接收灵敏度：-124dBm\n\r  传输距离：6000米（视距）";
 
             }
             else if (Modelstring == "AS62-T20")
             {
                 AS62T20_Load();
                 AS6X_Read();
-                Product_Label.Text = "模块型号：" + Modelstring + "\n\r固件版本：" + Verionstring + "\n\r\n\r  产品特点： \n\r  采用SEMTECH最新的SX1278主芯片\n\r  LORA扩频传输， 超低待机，定向传输\n\r  采用业界领先超级FEC，真64bit纠错\n\r  工作频段：410-441MHz免申请频段\n\r  信道数：32，频率=410+(信道*1)MHz\n\r  发射功率：100mW，分4级可调\n\r  休眠时间：0-2000ms，分8级可调\n\r  串口波特率：1.2Kbps -115.2Kbps\n\r  无线空速：0.3Kbps -19.2Kbps，8级可调\n\r  接收灵敏度：-130dBm\n\r  传输距离：3000米（视距）";
+                Product_Label.Text = "模块型号：" + Modelstring + "\n\r固件版本：" + Versionstring + "\n\r\n\r  产品特点： \n\r  采用SEMTECH最新的SX1278主芯片\n\r  LORA扩频传输， 超低待机，定向传输\n\r  采用业界领先超级FEC，真64bit纠错\n\r  工作频段：410-441MHz免申请频段\n\r  信道数：32，频率=410+(信道*1)MHz\n\r  发射功率：100mW，分4级可调\n\r  休眠时间：0-2000ms，分8级可调\n\r  串口波特率：1.2Kbps -115.2Kbps\n\r  无线空速：0.3Kbps -19.2Kbps，8级可调\n\r  接收灵敏度：-130dBm\n\r  传输距离：3000米（视距）";
 
             }
             else if (Modelstring == "AS62-T27")
             {
                 AS62T27_Load();
                 AS6X_Read();
-                Product_Label.Text = "模块型号：" + Modelstring + "\n\r固件版本：" + Verionstring + "\n\r\n\r  产品特点： \n\r  采用SEMTECH最新的SX1278主芯片\n\r  LORA扩频传输， 超低待机，定向传输\n\r  采用业界领先超级FEC，真64bit纠错\n\r  工作频段：410-441MHz免申请频段\n\r  信道数：32，频率=410+(信道*1)MHz\n\r  发射功率：1W，分4级可调\n\r  休眠时间：0-2000ms，分8级可调\n\r  串口波特率：1.2Kbps -115.2Kbps\n\r  无线空速：0.3Kbps -19.2Kbps，8级可调\n\r  接收灵敏度：-130dBm\n\r  传输距离：4000米（视距）";
+                Product_Label.Text = "模块型号：" + Modelstring + "\n\r固件版本：" + Versionstring + "\n\r\n\r  产品特点： \n\r  采用SEMTECH最新的SX1278主芯片\n\r  LORA扩频传输， 超低待机，定向传输\n\r  采用业界领先超级FEC，真64bit纠错\n\r  工作频段：410-441MHz免申请频段\n\r  信道数：32，频率=410+(信道*1)MHz\n\r  发射功率：1W，分4级可调\n\r  休眠时间：0-2000ms，分8级可调\n\r  串口波特率：1.2Kbps -115.2Kbps\n\r  无线空速：0.3Kbps -19.2Kbps，8级可调\n\r  接收灵敏度：-130dBm\n\r  传输距离：4000米（视距）";
 
             }
             else if (Modelstring == "AS62-T30")
             {
                 AS62T30_Load();
                 AS6X_Read();
-                Product_Label.Text = "模块型号：" + Modelstring + "\n\r固件版本：" + Verionstring + "\n\r\n\r  产品特点： \n\r  采用SEMTECH最新的SX1278主芯片\n\r  LORA扩频传输， 超低待机，定向传输\n\r  采用业界领先超级FEC，真64bit纠错\n\r  工作频段：410-441MHz免申请频段\n\r  信道数：32，频率=410+(信道*1)MHz\n\r  发射功率：1W，分4级可调\n\r  休眠时间：0-2000ms，分8级可调\n\r  串口波特率：1.2Kbps -115.2Kbps\n\r  无线空速：0.3Kbps -19.2Kbps，8级可调\n\r  接收灵敏度：-130dBm\n\r  传输距离：7000米（视距）";
+                Product_Label.Text = "模块型号：" + Modelstring + "\n\r固件版本：" + Versionstring + "\n\r\n\r  产品特点： \n\r  采用SEMTECH最新的SX1278主芯片\n\r  LORA扩频传输， 超低待机，定向传输\n\r  采用业界领先超级FEC，真64bit纠错\n\r  工作频段：410-441MHz免申请频段\n\r  信道数：32，频率=410+(信道*1)MHz\n\r  发射功率：1W，分4级可调\n\r  休眠时间：0-2000ms，分8级可调\n\r  串口波特率：1.2Kbps -115.2Kbps\n\r  无线空速：0.3Kbps -19.2Kbps，8级可调\n\r  接收灵敏度：-130dBm\n\r  传输距离：7000米（视距）";
 
             }
             else if (Modelstring == "AS65-T20")
             {
                 AS65T20_Load();
                 AS6X_Read();
-                Product_Label.Text = "模块型号：" + Modelstring + "\n\r固件版本：" + Verionstring + "\n\r\n\r  产品特点： \n\r  采用Silicon最新的SI4463主芯片\n\r  高速数传， 超低待机，高可靠性\n\r  采用业界领先超级FEC，真64bit纠错\n\r  工作频段：475-500.5MHz免申请频段\n\r  信道数：256，频率=475+(信道*0.1)MHz\n\r  发射功率：100mW，分4级可调\n\r  休眠时间：0-2000ms，分8级可调\n\r  串口波特率：1.2Kbps -115.2Kbps\n\r  无线空速：1Kbps -40Kbps，分8级可调\n\r  接收灵敏度：-121dBm\n\r  传输距离：2200米（视距）";
+                Product_Label.Text = "模块型号：" + Modelstring + "\n\r固件版本：" + Versionstring + "\n\r\n\r  产品特点： \n\r  采用Silicon最新的SI4463主芯片\n\r  高速数传， 超低待机，高可靠性\n\r  采用业界领先超级FEC，真64bit纠错\n\r  工作频段：475-500.5MHz免申请频段\n\r  信道数：256，频率=475+(信道*0.1)MHz\n\r  发射功率：100mW，分4级可调\n\r  休眠时间：0-2000ms，分8级可调\n\r  串口波特率：1.2Kbps -115.2Kbps\n\r  无线空速：1Kbps -40Kbps，分8级可调\n\r  接收灵敏度：-121dBm\n\r  传输距离：2200米（视距）";
 
             }
             else if (Modelstring == "AS66-T20")
             {
                 AS66T20_Load();
                 AS6X_Read();
-                Product_Label.Text = "模块型号：" + Modelstring + "\n\r固件版本：" + Verionstring + "\n\r\n\r  产品特点： \n\r  采用Silicon最新的SI4463主芯片\n\r  高速数传， 超低待机，高可靠性\n\r  采用业界领先超级FEC，真64bit纠错\n\r  工作频段：900-925.5MHz免申请频段\n\r  信道数：256，频率=900+(信道*0.1)MHz\n\r  发射功率：100mW，分4级可调\n\r  休眠时间：0-2000ms，分8级可调\n\r  串口波特率：1.2Kbps -115.2Kbps\n\r  无线空速：1Kbps -40Kbps，分8级可调\n\r  接收灵敏度：-121dBm\n\r  传输距离：2200米（视距）";
+                Product_Label.Text = "模块型号：" + Modelstring + "\n\r固件版本：" + Versionstring + "\n\r\n\r  产品特点： \n\r  采用Silicon最新的SI4463主芯片\n\r  高速数传， 超低待机，高可靠性\n\r  采用业界领先超级FEC，真64bit纠错\n\r  工作频段：900-925.5MHz免申请频段\n\r  信道数：256，频率=900+(信道*0.1)MHz\n\r  发射功率：100mW，分4级可调\n\r  休眠时间：0-2000ms，分8级可调\n\r  串口波特率：1.2Kbps -115.2Kbps\n\r  无线空速：1Kbps -40Kbps，分8级可调\n\r  接收灵敏度：-121dBm\n\r  传输距离：2200米（视距）";
 
             }
             else if (Modelstring == "AS69-T20")
             {
                 AS69T20_Load();
                 AS6X_Read();
-                Product_Label.Text = "模块型号：" + Modelstring + "\n\r固件版本：" + Verionstring + "\n\r\n\r  产品特点： \n\r  采用NORDIC最新的NRF24L01P主芯片\n\r  高速数传，全双工通信，高可靠性\n\r  高速连续全双工传输\n\r  工作频段：2.4-2.525GHz免申请频段\n\r  信道数：16，频率=2.405+(信道*0.01)GHz\n\r  发射功率：100mW，分4级可调\n\r  串口波特率：1.2Kbps -115.2Kbps\n\r  无线空速：250Kbps -2Mbps，分3级可调\n\r  接收灵敏度：-96dBm\n\r  传输距离：2000米（视距）";
+                Product_Label.Text = "模块型号：" + Modelstring + "\n\r固件版本：" + Versionstring + "\n\r\n\r  产品特点： \n\r  采用NORDIC最新的NRF24L01P主芯片\n\r  高速数传，全双工通信，高可靠性\n\r  高速连续全双工传输\n\r  工作频段：2.4-2.525GHz免申请频段\n\r  信道数：16，频率=2.405+(信道*0.01)GHz\n\r  发射功率：100mW，分4级可调\n\r  串口波特率：1.2Kbps -115.2Kbps\n\r  无线空速：250Kbps -2Mbps，分3级可调\n\r  接收灵敏度：-96dBm\n\r  传输距离：2000米（视距）";
 
             }
             else if (Modelstring == "AS30-TTL100")
             {
                 AS30T20_Load();
                 AS6X_Read();
-                Product_Label.Text = "模块型号：" + Modelstring + "\n\r固件版本：" + Verionstring + "\n\r\n\r  产品特点： \n\r  采用Silicon最新的SI4463主芯片\n\r  高速数传， 超低待机，高可靠性\n\r  \n\r  工作频段：425-450.5MHz免申请频段\n\r  信道数：256，频率=425+(信道*0.1)MHz\n\r  发射功率：100mW，分4级可调\n\r  休眠时间：0-2000ms，分8级可调\n\r  串口波特率：1.2Kbps -115.2Kbps\n\r  无线空速：1Kbps -40Kbps，分8级可调\n\r  接收灵敏度：-121dBm\n\r  传输距离：2000米（视距）";
+                Product_Label.Text = "模块型号：" + Modelstring + "\n\r固件版本：" + Versionstring + "\n\r\n\r  产品特点： \n\r  采用Silicon最新的SI4463主芯片\n\r  高速数传， 超低待机，高可靠性\n\r  \n\r  工作频段：425-450.5MHz免申请频段\n\r  信道数：256，频率=425+(信道*0.1)MHz\n\r  发射功率：100mW，分4级可调\n\r  休眠时间：0-2000ms，分8级可调\n\r  串口波特率：1.2Kbps -115.2Kbps\n\r  无线空速：1Kbps -40Kbps，分8级可调\n\r  接收灵敏度：-121dBm\n\r  传输距离：2000米（视距）";
 
             }
 
@@ -1048,7 +1048,7 @@ namespace AS6X_V2._0
             {
                 AS31T17_Load();
                 AS6X_Read();
-                Product_Label.Text = "模块型号：" + Modelstring + "\n\r固件版本：" + Verionstring + "\n\r\n\r  产品特点： \n\r  采用AXSEM最新的AX5043主芯片\n\r  窄带通信， 超低待机，定向传输\n\r  \n\r  工作频段：425-450.5MHz免申请频段\n\r  信道数：256，频率=425+(信道*0.1)MHz\n\r  发射功率：50mW，分4级可调\n\r  休眠时间：0-2000ms，分8级可调\n\r  串口波特率：1.2Kbps -115.2Kbps\n\r  无线空速：1.2Kbps -70Kbps，分8级可调\n\r  接收灵敏度：-124dBm\n\r  传输距离：2100米（视距）";
+                Product_Label.Text = "模块型号：" + Modelstring + "\n\r固件版本：" + Versionstring + "\n\r\n\r  产品特点： \n\r  采用AXSEM最新的AX5043主芯片\n\r  窄带通信， 超低待机，定向传输\n\r  \n\r  工作频段：425-450.5MHz免申请频段\n\r  信道数：256，频率=425+(信道*0.1)MHz\n\r  发射功率：50mW，分4级可调\n\r  休眠时间：0-2000ms，分8级可调\n\r  串口波特率：1.2Kbps -115.2Kbps\n\r  无线空速：1.2Kbps -70Kbps，分8级可调\n\r  接收灵敏度：-124dBm\n\r  传输距离：2100米（视距）";
 
             }
             else if (Modelstring == "AS31-TTL")
@@ -1057,14 +1057,14 @@ namespace AS6X_V2._0
                 AS6X_Read();
                 // This model string is shown with "50" added and the version with ".0" added. The
                 // settings used are the same as for AS31-TTL50.
-                Product_Label.Text = "模块型号：" + Modelstring + "50" + "\n\r固件版本：" + Verionstring + ".0" + "\n\r\n\r  产品特点： \n\r  采用AXSEM最新的AX5043主芯片\n\r  窄带通信， 超低待机，定向传输\n\r  \n\r  工作频段：425-450.5MHz免申请频段\n\r  信道数：256，频率=425+(信道*0.1)MHz\n\r  发射功率：50mW，分4级可调\n\r  休眠时间：0-2000ms，分8级可调\n\r  串口波特率：1.2Kbps -115.2Kbps\n\r  无线空速：1.2Kbps -70Kbps，分8级可调\n\r  接收灵敏度：-124dBm\n\r  传输距离：2100米（视距）";
+                Product_Label.Text = "模块型号：" + Modelstring + "50" + "\n\r固件版本：" + Versionstring + ".0" + "\n\r\n\r  产品特点： \n\r  采用AXSEM最新的AX5043主芯片\n\r  窄带通信， 超低待机，定向传输\n\r  \n\r  工作频段：425-450.5MHz免申请频段\n\r  信道数：256，频率=425+(信道*0.1)MHz\n\r  发射功率：50mW，分4级可调\n\r  休眠时间：0-2000ms，分8级可调\n\r  串口波特率：1.2Kbps -115.2Kbps\n\r  无线空速：1.2Kbps -70Kbps，分8级可调\n\r  接收灵敏度：-124dBm\n\r  传输距离：2100米（视距）";
 
             }
             else if (Modelstring == "AS31-TTL1W")
             {
                 AS31T30_Load();
                 AS6X_Read();
-                Product_Label.Text = "模块型号：" + Modelstring + "\n\r固件版本：" + Verionstring + ".0" + "\n\r\n\r  产品特点： \n\r  采用AXSEM最新的AX5043主芯片\n\r  窄带通信， 超低待机，定向传输\n\r  \n\r  工作频段：425-450.5MHz免申请频段\n\r  信道数：256，频率=425+(信道*0.1)MHz\n\r  发射功率：1W，分4级可调\n\r  休眠时间：0-2000ms，分8级可调\n\r  串口波特率：1.2Kbps -115.2Kbps\n\r  无线空速：1.2Kbps -70Kbps，分8级可调\n\r  接收灵敏度：-124dBm\n\r  传输距离：6000米（视距）";
+                Product_Label.Text = "模块型号：" + Modelstring + "\n\r固件版本：" + Versionstring + ".0" + "\n\r\n\r  产品特点： \n\r  采用AXSEM最新的AX5043主芯片\n\r  窄带通信， 超低待机，定向传输\n\r  \n\r  工作频段：425-450.5MHz免申请频段\n\r  信道数：256，频率=425+(信道*0.1)MHz\n\r  发射功率：1W，分4级可调\n\r  休眠时间：0-2000ms，分8级可调\n\r  串口波特率：1.2Kbps -115.2Kbps\n\r  无线空速：1.2Kbps -70Kbps，分8级可调\n\r  接收灵敏度：-124dBm\n\r  传输距离：6000米（视距）";
 
             }
 
@@ -1072,21 +1072,21 @@ namespace AS6X_V2._0
             {
                 AS32T20_Load();
                 AS6X_Read();
-                Product_Label.Text = "模块型号：" + Modelstring + "\n\r固件版本：" + Verionstring + "\n\r\n\r  产品特点： \n\r  采用SEMTECH最新的SX1278主芯片\n\r  LORA扩频传输，超低待机，定向传输\n\r  \n\r  工作频段：410-441MHz免申请频段\n\r  信道数：32，频率=410+(信道*1)MHz\n\r  发射功率：100mW，分4级可调\n\r  休眠时间：0-2000ms，分8级可调\n\r  串口波特率：1.2Kbps -115.2Kbps\n\r  无线空速：0.3Kbps -19.2Kbps，8级可调\n\r  接收灵敏度：-130dBm\n\r  传输距离：3000米（视距）";
+                Product_Label.Text = "模块型号：" + Modelstring + "\n\r固件版本：" + Versionstring + "\n\r\n\r  产品特点： \n\r  采用SEMTECH最新的SX1278主芯片\n\r  LORA扩频传输，超低待机，定向传输\n\r  \n\r  工作频段：410-441MHz免申请频段\n\r  信道数：32，频率=410+(信道*1)MHz\n\r  发射功率：100mW，分4级可调\n\r  休眠时间：0-2000ms，分8级可调\n\r  串口波特率：1.2Kbps -115.2Kbps\n\r  无线空速：0.3Kbps -19.2Kbps，8级可调\n\r  接收灵敏度：-130dBm\n\r  传输距离：3000米（视距）";
 
             }
             else if (Modelstring == "AS32-T20")
             {
                 AS32T20_Load();
                 AS6X_Read();
-                Product_Label.Text = "模块型号：" + Modelstring + "\n\r固件版本：" + Verionstring + "\n\r\n\r  产品特点： \n\r  采用SEMTECH最新的SX1278主芯片\n\r  LORA扩频传输，超低待机，定向传输\n\r  \n\r  工作频段：410-441MHz免申请频段\n\r  信道数：32，频率=410+(信道*1)MHz\n\r  发射功率：100mW，分4级可调\n\r  休眠时间：0-2000ms，分8级可调\n\r  串口波特率：1.2Kbps -115.2Kbps\n\r  无线空速：0.3Kbps -19.2Kbps，8级可调\n\r  接收灵敏度：-130dBm\n\r  传输距离：3000米（视距）";
+                Product_Label.Text = "模块型号：" + Modelstring + "\n\r固件版本：" + Versionstring + "\n\r\n\r  产品特点： \n\r  采用SEMTECH最新的SX1278主芯片\n\r  LORA扩频传输，超低待机，定向传输\n\r  \n\r  工作频段：410-441MHz免申请频段\n\r  信道数：32，频率=410+(信道*1)MHz\n\r  发射功率：100mW，分4级可调\n\r  休眠时间：0-2000ms，分8级可调\n\r  串口波特率：1.2Kbps -115.2Kbps\n\r  无线空速：0.3Kbps -19.2Kbps，8级可调\n\r  接收灵敏度：-130dBm\n\r  传输距离：3000米（视距）";
 
             }
             else if (Modelstring == "AS32-TTL1W")
             {
                 AS32T30_Load();
                 AS6X_Read();
-                Product_Label.Text = "模块型号：" + Modelstring + "\n\r固件版本：" + Verionstring + "\n\r\n\r  产品特点： \n\r  采用SEMTECH最新的SX1278主芯片\n\r  LORA扩频传输，超低待机，定向传输\n\r  \n\r  工作频段：410-441MHz免申请频段\n\r  信道数：32，频率=410+(信道*1)MHz\n\r  发射功率：1W，分4级可调\n\r  休眠时间：0-2000ms，分8级可调\n\r  串口波特率：1.2Kbps -115.2Kbps\n\r  无线空速：0.3Kbps -19.2Kbps，8级可调\n\r  接收灵敏度：-130dBm\n\r  传输距离：8000米（视距）";
+                Product_Label.Text = "模块型号：" + Modelstring + "\n\r固件版本：" + Versionstring + "\n\r\n\r  产品特点： \n\r  采用SEMTECH最新的SX1278主芯片\n\r  LORA扩频传输，超低待机，定向传输\n\r  \n\r  工作频段：410-441MHz免申请频段\n\r  信道数：32，频率=410+(信道*1)MHz\n\r  发射功率：1W，分4级可调\n\r  休眠时间：0-2000ms，分8级可调\n\r  串口波特率：1.2Kbps -115.2Kbps\n\r  无线空速：0.3Kbps -19.2Kbps，8级可调\n\r  接收灵敏度：-130dBm\n\r  传输距离：8000米（视距）";
 
             }
 
@@ -1195,7 +1195,7 @@ namespace AS6X_V2._0
 
                     timer1.Enabled = false;
 
-                    Verionstring = "";
+                    Versionstring = "";
                     Modelstring = "";
                 }
             }
@@ -1211,7 +1211,7 @@ namespace AS6X_V2._0
 
                     timer1.Enabled = false;
 
-                    Verionstring = "";
+                    Versionstring = "";
                     Modelstring = "";
                 }
             }
@@ -1227,7 +1227,7 @@ namespace AS6X_V2._0
 
                 timer1.Enabled = false;
 
-                Verionstring = "";
+                Versionstring = "";
                 Modelstring = "";
             }
         }
@@ -1431,7 +1431,7 @@ namespace AS6X_V2._0
                 AS6XGetPara_return = ReceivedData;
                 if (ReceivedDataLen >= 2 && AS6XGetPara_return[0] == 0x41 && AS6XGetPara_return[1] == 0x53)
                 {
-                    Verionstring = "";
+                    Versionstring = "";
                     Modelstring = "";
                     // The reply is turned into characters byte for byte. The checks above only
                     // test the first two bytes; they must be 0x41 0x53, the ASCII letters "AS"
@@ -1442,7 +1442,7 @@ namespace AS6X_V2._0
                     // 12-character reply it holds the first 10.
                     for (int i = 0; i <= c.Length - 3; i++)
                     {
-                        Verionstring += c[i];
+                        Versionstring += c[i];
                     }
                     // The model string is every character except the last seven. For a
                     // 12-character reply it holds the first 5. Read_Click and Reset_Click compare
@@ -1465,7 +1465,7 @@ namespace AS6X_V2._0
 
                     timer1.Enabled = false;
 
-                    Verionstring = "";
+                    Versionstring = "";
                     Modelstring = "";
                 }
             }
@@ -1481,7 +1481,7 @@ namespace AS6X_V2._0
 
                 timer1.Enabled = false;
 
-                Verionstring = "";
+                Versionstring = "";
                 Modelstring = "";
             }
 
