@@ -926,10 +926,10 @@ namespace AS6X_V2._0
             ReceivedData_flag = true;
         }
         //发送操作
-        private void DataWrite(byte[] DateWriteBuffer)
+        private void DataWrite(byte[] DataWriteBuffer)
         {
             if (serialPort1.IsOpen)
-                serialPort1.Write(DateWriteBuffer, 0, DateWriteBuffer.Length);
+                serialPort1.Write(DataWriteBuffer, 0, DataWriteBuffer.Length);
             else
             {
                 Status.Text = "请先打开串口！";
