@@ -369,7 +369,7 @@ namespace AS6X_V2._0
             this.Restart.TabIndex = 51;
             this.Restart.Text = "模 块 复 位";
             this.Restart.UseVisualStyleBackColor = true;
-            this.Restart.Click += new System.EventHandler(this.button1_Click);
+            this.Restart.Click += new System.EventHandler(this.Restart_Click);
             // 
             // label10
             // 

@@ -1566,7 +1566,7 @@ namespace AS6X_V2._0
             System.Diagnostics.Process.Start("Http://store.example");
         }
 
-        private void button1_Click(object sender, EventArgs e)
+        private void Restart_Click(object sender, EventArgs e)
         {
             // The restart command is 0xC4 sent three times. Success is a 4-byte reply that starts
             // with "OK" (0x4F 0x4B).
