@@ -836,7 +836,7 @@ namespace AS6X_V2._0
                 {
                     serialPort1.PortName = PortName.Text;
                     serialPort1.BaudRate = 9600;
-                    serialPort1.Parity = (Parity)Enum.Parse(typeof(Parity), "None");
+                    serialPort1.Parity = Parity.None;
                     serialPort1.Open();
                     OpenClose.Text = "关 闭 串 口";
                     open_flag = true;
